@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public static class AchievementBridge {
+    public static void OpenGameCenter() {
+        Social.ShowAchievementsUI();
+    }
+}

@@ -1,0 +1,3 @@
+public enum GraphicsSettings {
+    LOW, MEDIUM, HIGH, AUTO, CUSTOM
+}
